@@ -9,7 +9,7 @@ public class AccelerometerInput : MonoBehaviour {
 		//acceleration of x
 		dir.x = Input.acceleration.x * 0.5f;
 		Vector3 position = transform.position;
-		position.x = position.x + (dir.x);
+		position.x = position.x + dir.x;
         transform.position = position;
     }
 }
